@@ -54,25 +54,15 @@ public class EnumTests
 		Assert.Equal(members, Members(type));
 	}
 
-	[Theory]
-	[InlineData(tagTDAPI_EUM_ORDER.TDOLE_LAST_ORDER, -4)]
-	[InlineData(tagTDAPI_POS_ORDER.TDPOSITION_LAST, -4)]
-	[InlineData(tagTDAPI_SETTINGS.TDAPI_STARTVIRTUAL_VALUE, -10)]
-	public void SentinelsAreNegative(Enum sentinel, int value)
+	[Fact]
+	public void SentinelsAndUnnamedValuesStayAsDeclared()
 	{
-		Assert.Equal(value, Convert.ToInt32(sentinel));
-	}
-
-	[Theory]
-	[InlineData(typeof(tagTDAPI_EXECUTIONEVENT), 0)]
-	[InlineData(typeof(tagTDAPI_EXECUTIONEVENTACTIONTARGET), 0)]
-	[InlineData(typeof(tagTDAPI_EXSTOR_DELMODE), 0)]
-	[InlineData(typeof(tagTDAPI_PURGE_RUNS), 0)]
-	[InlineData(typeof(tagTDAPI_LICENSE), 0)]
-	[InlineData(typeof(tagTDAPI_LICENSE), 5)]
-	public void GapValuesHaveNoName(Type type, int value)
-	{
-		Assert.False(Enum.IsDefined(type, value));
+		Assert.Equal(-4, (int)tagTDAPI_EUM_ORDER.TDOLE_LAST_ORDER);
+		Assert.Equal(-4, (int)tagTDAPI_POS_ORDER.TDPOSITION_LAST);
+		Assert.Equal(-10, (int)tagTDAPI_SETTINGS.TDAPI_STARTVIRTUAL_VALUE);
+		Assert.All(new[] { typeof(tagTDAPI_EXECUTIONEVENT), typeof(tagTDAPI_EXECUTIONEVENTACTIONTARGET), typeof(tagTDAPI_EXSTOR_DELMODE),
+			typeof(tagTDAPI_PURGE_RUNS), typeof(tagTDAPI_LICENSE) }, type => Assert.False(Enum.IsDefined(type, 0)));
+		Assert.False(Enum.IsDefined(typeof(tagTDAPI_LICENSE), 5));
 	}
 
 	[Fact]
